@@ -1,0 +1,133 @@
+using System;
+using System.Threading;
+using System.Collections;
+using System.Runtime;
+using System.Runtime.InteropServices;
+using ComTypes = System.Runtime.InteropServices.ComTypes;
+
+namespace ConceptComTimeSurvey
+{
+    internal sealed partial class __cptTimeSurveyQty_EventProvider : __cptTimeSurveyQty_Event, IDisposable
+    {
+        private ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private void Init()
+        {
+            ComTypes.IConnectionPoint pCP = null;
+
+            // Bytes of the event interface IID, the same GUID as on __cptTimeSurveyQty, used to
+            // pick its connection point.
+            Guid tmp = new Guid(new byte[]
+            {
+                0xdf, 0x8e, 0xf6, 0xb7, 0x11, 0x54, 0xc, 0x46, 0xab, 0xdd, 0x5e, 0x73, 0xac, 0x42, 0x7d, 0xca
+            });
+
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
+
+            // Cached so later subscriptions reuse one connection point instead of looking it up
+            // again.
+            m_ConnectionPoint = (ComTypes.IConnectionPoint)pCP;
+
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void add_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler value)
+        {
+            // Locks on this instance so concurrent add and remove calls cannot race on the sink
+            // list or the connection point.
+            Monitor.Enter(this);
+
+            try
+            {
+                // Connection point is set up lazily on first subscription, and again after the
+                // last handler was removed.
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+
+                __cptTimeSurveyQty_SinkHelper pSinkHelper = new __cptTimeSurveyQty_SinkHelper();
+
+                int pCookie = 0;
+
+                // Each handler gets its own sink and its own Advise, so subscribing the same
+                // delegate twice yields two notifications.
+                m_ConnectionPoint.Advise(pSinkHelper, out pCookie);
+
+                // Cookie and delegate are stored only after Advise succeeds; if Advise throws, no
+                // sink is added to the list.
+                pSinkHelper.m_dwCookie = pCookie;
+                pSinkHelper.m_ChangeRilRightDelegate = value;
+
+                m_aEventSinkHelpers.Add(pSinkHelper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void remove_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler value)
+        {
+            Monitor.Enter(this);
+
+            try
+            {
+                // Null when nothing was ever subscribed or all handlers were removed; removing
+                // then is a no-op.
+                if (m_aEventSinkHelpers != null)
+                {
+                    int num = m_aEventSinkHelpers.Count;
+
+                    // Only the first matching sink is removed, so a handler added twice needs two
+                    // removals.
+                    for (int i = 0; i < num; i++)
+                    {
+                        __cptTimeSurveyQty_SinkHelper pSinkHelper = (__cptTimeSurveyQty_SinkHelper)m_aEventSinkHelpers[i];
+
+                        if (pSinkHelper.m_ChangeRilRightDelegate != null && pSinkHelper.m_ChangeRilRightDelegate.Equals(value) != false)
+                        {
+                            m_aEventSinkHelpers.RemoveAt(i);
+
+                            m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+
+                            // num is the count before RemoveAt, so num <= 1 means the list is now
+                            // empty and the connection point is released.
+                            if (num <= 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+
+                                m_ConnectionPoint = null;
+
+                                // Nulling both fields makes the next add_ChangeRilRight call Init
+                                // again.
+                                m_aEventSinkHelpers = null;
+                            }
+
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public __cptTimeSurveyQty_EventProvider(object pRCW)
+        {
+            // The cast throws if the wrapped object does not expose connection points.
+            m_ConnectionPointContainer = (ComTypes.IConnectionPointContainer)pRCW;
+        }
+
+        public void Dispose()
+        {
+            this.Finalize();
+
+            GC.SuppressFinalize(this);
+        }
+    }
+}
