@@ -588,6 +588,87 @@ namespace WelraVan
         }
     }
 
+    internal sealed partial class __xnDialogs_EventProvider
+    {
+        event __xnDialogs_WMCommandEventHandler __xnDialogs_Event.WMCommand
+        {
+            add { this.add_WMCommand(value); }
+            remove { this.remove_WMCommand(value); }
+        }
+
+        event __xnDialogs_InitDialogEventHandler __xnDialogs_Event.InitDialog
+        {
+            add { this.add_InitDialog(value); }
+            remove { this.remove_InitDialog(value); }
+        }
+
+        event __xnDialogs_FileChangeEventHandler __xnDialogs_Event.FileChange
+        {
+            add { this.add_FileChange(value); }
+            remove { this.remove_FileChange(value); }
+        }
+
+        event __xnDialogs_FolderChangeEventHandler __xnDialogs_Event.FolderChange
+        {
+            add { this.add_FolderChange(value); }
+            remove { this.remove_FolderChange(value); }
+        }
+
+        event __xnDialogs_DialogOKEventHandler __xnDialogs_Event.DialogOK
+        {
+            add { this.add_DialogOK(value); }
+            remove { this.remove_DialogOK(value); }
+        }
+
+        event __xnDialogs_TypeChangeEventHandler __xnDialogs_Event.TypeChange
+        {
+            add { this.add_TypeChange(value); }
+            remove { this.remove_TypeChange(value); }
+        }
+
+        event __xnDialogs_DialogCloseEventHandler __xnDialogs_Event.DialogClose
+        {
+            add { this.add_DialogClose(value); }
+            remove { this.remove_DialogClose(value); }
+        }
+
+        /// <summary>
+        /// Called by Dispose. Does for every sink at once what a remove_ call does for the last
+        /// one: each sink still in the list is unadvised, the connection point is released and
+        /// both fields are nulled, so the next add_ call runs Init again. As a finalizer it lets
+        /// no exception out.
+        /// </summary>
+        public void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count;
+                    int i;
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (i = 0; i < count; i++)
+                    {
+                        __xnDialogs_SinkHelper sink;
+                        sink = (__xnDialogs_SinkHelper)this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+
     /// <summary>
     /// Sink for timer ticks. It follows the same one-delegate-per-sink rule as the dialog sink.
     /// </summary>
@@ -714,6 +795,49 @@ namespace WelraVan
         {
             this.Finalize();
             System.GC.SuppressFinalize(this);
+        }
+    }
+
+    internal sealed partial class __xnTimer_EventProvider
+    {
+        event __xnTimer_OnTimerEventHandler __xnTimer_Event.OnTimer
+        {
+            add { this.add_OnTimer(value); }
+            remove { this.remove_OnTimer(value); }
+        }
+
+        /// <summary>
+        /// Called by Dispose: unadvises every sink still in the list, releases the connection
+        /// point and nulls both fields, as Finalize does for the dialog provider.
+        /// </summary>
+        public void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count;
+                    int i;
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (i = 0; i < count; i++)
+                    {
+                        __xnTimer_SinkHelper sink;
+                        sink = (__xnTimer_SinkHelper)this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
@@ -849,6 +973,24 @@ namespace WelraVan
     public delegate void __xnDialogs_WMCommandEventHandler([In] int hDlg, [In] [Out] ref int wParam, [In] [Out] ref int lParam);
 
     /// <summary>
+    /// The events of __xnDialogs as a caller adds handlers to them. The attribute joins a handler
+    /// added on the component to __xnDialogs_EventProvider.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    public interface __xnDialogs_Event
+    {
+        event __xnDialogs_WMCommandEventHandler WMCommand;
+        event __xnDialogs_InitDialogEventHandler InitDialog;
+        event __xnDialogs_FileChangeEventHandler FileChange;
+        event __xnDialogs_FolderChangeEventHandler FolderChange;
+        event __xnDialogs_DialogOKEventHandler DialogOK;
+        event __xnDialogs_TypeChangeEventHandler TypeChange;
+        event __xnDialogs_DialogCloseEventHandler DialogClose;
+    }
+
+    /// <summary>
     /// IDispatch source interface for the timer. DispId 1 must match the component's tick event.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
@@ -864,4 +1006,16 @@ namespace WelraVan
 
     [global::System.Runtime.InteropServices.ComVisible(false)]
     public delegate void __xnTimer_OnTimerEventHandler();
+
+    /// <summary>
+    /// The OnTimer event of __xnTimer as a caller adds handlers to it, through
+    /// __xnTimer_EventProvider.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(__xnTimer), typeof(__xnTimer_EventProvider))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    public interface __xnTimer_Event
+    {
+        event __xnTimer_OnTimerEventHandler OnTimer;
+    }
 }

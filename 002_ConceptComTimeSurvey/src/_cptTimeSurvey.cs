@@ -4,7 +4,6 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using ZenrorioComDatabase;
-using ZenrorioComErrors;
 
 namespace ConceptComTimeSurvey
 {

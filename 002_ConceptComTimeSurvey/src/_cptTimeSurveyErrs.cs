@@ -3,7 +3,6 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Collections;
 using System.Runtime.InteropServices;
-using ZenrorioComErrors;
 
 namespace ConceptComTimeSurvey
 {

@@ -1,0 +1,10 @@
+namespace ConceptComTimeSurvey
+{
+    /// <summary>
+    /// The survey mode of a production sheet.
+    /// </summary>
+    public enum xn_eTimeSurveyModes
+    {
+        eSurveyModeProduction
+    }
+}
