@@ -17,14 +17,10 @@ namespace ConceptComTimeSurvey
         {
             ComTypes.IConnectionPoint pCP = null;
 
-            // Bytes of the event interface IID, the same GUID as on __cptTimeSurveyQty, used to
-            // pick its connection point.
-            Guid tmp = new Guid(new byte[]
-            {
-                0xdf, 0x8e, 0xf6, 0xb7, 0x11, 0x54, 0xc, 0x46, 0xab, 0xdd, 0x5e, 0x73, 0xac, 0x42, 0x7d, 0xca
-            });
+            // The event interface IID, used to pick its connection point.
+            Guid guid = typeof(__cptTimeSurveyQty).GUID;
 
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
 
             // Cached so later subscriptions reuse one connection point instead of looking it up
             // again.

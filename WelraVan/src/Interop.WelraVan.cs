@@ -129,12 +129,12 @@ namespace WelraVan
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-            Guid gUID;
+            Guid guid;
             // Must identify the same source interface that the sink implements, or the container
             // will not find it.
-            gUID = new Guid(new byte[] { 123, 163, 232, 253, 2, 192, 164, 66, 132, 8, 137, 28, 8, 187, 37, 98 });
+            guid = typeof(__xnDialogs).GUID;
 
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out connectionPoint);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
             this.m_ConnectionPoint = connectionPoint;
             // A new list is made here. This is the only place that creates it after the fields
             // were nulled.
@@ -706,11 +706,11 @@ namespace WelraVan
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-            Guid gUID;
+            Guid guid;
             // Must identify the __xnTimer source interface that __xnTimer_SinkHelper implements.
-            gUID = new Guid(new byte[] { 71, 141, 170, 126, 185, 243, 7, 71, 172, 39, 189, 29, 124, 205, 157, 240 });
+            guid = typeof(__xnTimer).GUID;
 
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out connectionPoint);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
             this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
