@@ -26,13 +26,13 @@ namespace ConceptComTimeSurvey
             {
                 if (m_ConnectionPoint != null)
                 {
-                    int num = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
 
-                    for (int i = 0; i < num; i++)
+                    for (int i = 0; i < count; i++)
                     {
-                        __cptTimeSurveyQty_SinkHelper pSinkHelper = (__cptTimeSurveyQty_SinkHelper)m_aEventSinkHelpers[i];
+                        __cptTimeSurveyQty_SinkHelper sink = (__cptTimeSurveyQty_SinkHelper)m_aEventSinkHelpers[i];
 
-                        m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     }
 
                     Marshal.ReleaseComObject(m_ConnectionPoint);

@@ -15,16 +15,16 @@ namespace ConceptComTimeSurvey
 
         private void Init()
         {
-            ComTypes.IConnectionPoint pCP = null;
+            ComTypes.IConnectionPoint connectionPoint = null;
 
             // The event interface IID, used to pick its connection point.
             Guid guid = typeof(__cptTimeSurveyQty).GUID;
 
-            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
 
             // Cached so later subscriptions reuse one connection point instead of looking it up
             // again.
-            m_ConnectionPoint = (ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = (ComTypes.IConnectionPoint)connectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -44,20 +44,20 @@ namespace ConceptComTimeSurvey
                     Init();
                 }
 
-                __cptTimeSurveyQty_SinkHelper pSinkHelper = new __cptTimeSurveyQty_SinkHelper();
+                __cptTimeSurveyQty_SinkHelper sink = new __cptTimeSurveyQty_SinkHelper();
 
-                int pCookie = 0;
+                int cookie = 0;
 
                 // Each handler gets its own sink and its own Advise, so subscribing the same
                 // delegate twice yields two notifications.
-                m_ConnectionPoint.Advise(pSinkHelper, out pCookie);
+                m_ConnectionPoint.Advise(sink, out cookie);
 
                 // Cookie and delegate are stored only after Advise succeeds; if Advise throws, no
                 // sink is added to the list.
-                pSinkHelper.m_dwCookie = pCookie;
-                pSinkHelper.m_ChangeRilRightDelegate = value;
+                sink.m_dwCookie = cookie;
+                sink.m_ChangeRilRightDelegate = value;
 
-                m_aEventSinkHelpers.Add(pSinkHelper);
+                m_aEventSinkHelpers.Add(sink);
             }
             finally
             {
@@ -75,23 +75,23 @@ namespace ConceptComTimeSurvey
                 // then is a no-op.
                 if (m_aEventSinkHelpers != null)
                 {
-                    int num = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
 
                     // Only the first matching sink is removed, so a handler added twice needs two
                     // removals.
-                    for (int i = 0; i < num; i++)
+                    for (int i = 0; i < count; i++)
                     {
-                        __cptTimeSurveyQty_SinkHelper pSinkHelper = (__cptTimeSurveyQty_SinkHelper)m_aEventSinkHelpers[i];
+                        __cptTimeSurveyQty_SinkHelper sink = (__cptTimeSurveyQty_SinkHelper)m_aEventSinkHelpers[i];
 
-                        if (pSinkHelper.m_ChangeRilRightDelegate != null && pSinkHelper.m_ChangeRilRightDelegate.Equals(value) != false)
+                        if (sink.m_ChangeRilRightDelegate != null && sink.m_ChangeRilRightDelegate.Equals(value) != false)
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
 
-                            m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sink.m_dwCookie);
 
-                            // num is the count before RemoveAt, so num <= 1 means the list is now
+                            // count was read before RemoveAt, so count <= 1 means the list is now
                             // empty and the connection point is released.
-                            if (num <= 1)
+                            if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
 
@@ -113,10 +113,10 @@ namespace ConceptComTimeSurvey
             }
         }
 
-        public __cptTimeSurveyQty_EventProvider(object pRCW)
+        public __cptTimeSurveyQty_EventProvider(object container)
         {
             // The cast throws if the wrapped object does not expose connection points.
-            m_ConnectionPointContainer = (ComTypes.IConnectionPointContainer)pRCW;
+            m_ConnectionPointContainer = (ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose()

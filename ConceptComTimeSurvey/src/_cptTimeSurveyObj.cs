@@ -41,7 +41,7 @@ namespace ConceptComTimeSurvey
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027072)]
-        void set_Details([In, Out] [MarshalAs(UnmanagedType.Interface)] ref cptTimeSurveyDets p0);
+        void set_Details([In, Out] [MarshalAs(UnmanagedType.Interface)] ref cptTimeSurveyDets objDetails);
 
         [DispId(1610809359)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

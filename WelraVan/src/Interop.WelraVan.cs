@@ -146,7 +146,7 @@ namespace WelraVan
         /// source calls three sinks for each event, and each sink forwards only to its one
         /// delegate.
         /// </summary>
-        public void add_WMCommand(__xnDialogs_WMCommandEventHandler Param0)
+        public void add_WMCommand(__xnDialogs_WMCommandEventHandler value)
         {
             // Locks on this so that add and remove calls for any event of this provider cannot
             // interleave around the shared connection point and sink list.
@@ -167,7 +167,7 @@ namespace WelraVan
                 // later.
                 this.m_ConnectionPoint.Advise(sink, out cookie);
                 sink.m_dwCookie = cookie;
-                sink.m_WMCommandDelegate = Param0;
+                sink.m_WMCommandDelegate = value;
                 this.m_aEventSinkHelpers.Add(sink);
             }
             finally
@@ -180,7 +180,7 @@ namespace WelraVan
         /// Matches by delegate equality: same target and method, or the same invocation list for
         /// multicast delegates. If nothing matches, or nothing was ever added, nothing happens.
         /// </summary>
-        public void remove_WMCommand(__xnDialogs_WMCommandEventHandler Param0)
+        public void remove_WMCommand(__xnDialogs_WMCommandEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -197,7 +197,7 @@ namespace WelraVan
                         // The count was read before this removal, so 1 means the list has just
                         // become empty. The connection point is then released and both fields are
                         // nulled, and the next add_ call runs Init again.
-                        if ((sink.m_WMCommandDelegate != null) && (sink.m_WMCommandDelegate.Equals(Param0)))
+                        if ((sink.m_WMCommandDelegate != null) && (sink.m_WMCommandDelegate.Equals(value)))
                         {
                             // The sink leaves the list before Unadvise. If Unadvise throws, the
                             // list no longer holds a sink whose cookie was already used.
@@ -223,7 +223,7 @@ namespace WelraVan
             }
         }
 
-        public void add_InitDialog(__xnDialogs_InitDialogEventHandler Param0)
+        public void add_InitDialog(__xnDialogs_InitDialogEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -237,7 +237,7 @@ namespace WelraVan
                 sink = new __xnDialogs_SinkHelper();
                 this.m_ConnectionPoint.Advise(sink, out cookie);
                 sink.m_dwCookie = cookie;
-                sink.m_InitDialogDelegate = Param0;
+                sink.m_InitDialogDelegate = value;
                 this.m_aEventSinkHelpers.Add(sink);
             }
             finally
@@ -246,7 +246,7 @@ namespace WelraVan
             }
         }
 
-        public void remove_InitDialog(__xnDialogs_InitDialogEventHandler Param0)
+        public void remove_InitDialog(__xnDialogs_InitDialogEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -260,7 +260,7 @@ namespace WelraVan
                     {
                         __xnDialogs_SinkHelper sink;
                         sink = (__xnDialogs_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((sink.m_InitDialogDelegate != null) && (sink.m_InitDialogDelegate.Equals(Param0)))
+                        if ((sink.m_InitDialogDelegate != null) && (sink.m_InitDialogDelegate.Equals(value)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
@@ -281,7 +281,7 @@ namespace WelraVan
             }
         }
 
-        public void add_FileChange(__xnDialogs_FileChangeEventHandler Param0)
+        public void add_FileChange(__xnDialogs_FileChangeEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -295,7 +295,7 @@ namespace WelraVan
                 sink = new __xnDialogs_SinkHelper();
                 this.m_ConnectionPoint.Advise(sink, out cookie);
                 sink.m_dwCookie = cookie;
-                sink.m_FileChangeDelegate = Param0;
+                sink.m_FileChangeDelegate = value;
                 this.m_aEventSinkHelpers.Add(sink);
             }
             finally
@@ -304,7 +304,7 @@ namespace WelraVan
             }
         }
 
-        public void remove_FileChange(__xnDialogs_FileChangeEventHandler Param0)
+        public void remove_FileChange(__xnDialogs_FileChangeEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -318,7 +318,7 @@ namespace WelraVan
                     {
                         __xnDialogs_SinkHelper sink;
                         sink = (__xnDialogs_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((sink.m_FileChangeDelegate != null) && (sink.m_FileChangeDelegate.Equals(Param0)))
+                        if ((sink.m_FileChangeDelegate != null) && (sink.m_FileChangeDelegate.Equals(value)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
@@ -339,7 +339,7 @@ namespace WelraVan
             }
         }
 
-        public void add_FolderChange(__xnDialogs_FolderChangeEventHandler Param0)
+        public void add_FolderChange(__xnDialogs_FolderChangeEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -353,7 +353,7 @@ namespace WelraVan
                 sink = new __xnDialogs_SinkHelper();
                 this.m_ConnectionPoint.Advise(sink, out cookie);
                 sink.m_dwCookie = cookie;
-                sink.m_FolderChangeDelegate = Param0;
+                sink.m_FolderChangeDelegate = value;
                 this.m_aEventSinkHelpers.Add(sink);
             }
             finally
@@ -362,7 +362,7 @@ namespace WelraVan
             }
         }
 
-        public void remove_FolderChange(__xnDialogs_FolderChangeEventHandler Param0)
+        public void remove_FolderChange(__xnDialogs_FolderChangeEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -376,7 +376,7 @@ namespace WelraVan
                     {
                         __xnDialogs_SinkHelper sink;
                         sink = (__xnDialogs_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((sink.m_FolderChangeDelegate != null) && (sink.m_FolderChangeDelegate.Equals(Param0)))
+                        if ((sink.m_FolderChangeDelegate != null) && (sink.m_FolderChangeDelegate.Equals(value)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
@@ -397,7 +397,7 @@ namespace WelraVan
             }
         }
 
-        public void add_DialogOK(__xnDialogs_DialogOKEventHandler Param0)
+        public void add_DialogOK(__xnDialogs_DialogOKEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -411,7 +411,7 @@ namespace WelraVan
                 sink = new __xnDialogs_SinkHelper();
                 this.m_ConnectionPoint.Advise(sink, out cookie);
                 sink.m_dwCookie = cookie;
-                sink.m_DialogOKDelegate = Param0;
+                sink.m_DialogOKDelegate = value;
                 this.m_aEventSinkHelpers.Add(sink);
             }
             finally
@@ -420,7 +420,7 @@ namespace WelraVan
             }
         }
 
-        public void remove_DialogOK(__xnDialogs_DialogOKEventHandler Param0)
+        public void remove_DialogOK(__xnDialogs_DialogOKEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -434,7 +434,7 @@ namespace WelraVan
                     {
                         __xnDialogs_SinkHelper sink;
                         sink = (__xnDialogs_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((sink.m_DialogOKDelegate != null) && (sink.m_DialogOKDelegate.Equals(Param0)))
+                        if ((sink.m_DialogOKDelegate != null) && (sink.m_DialogOKDelegate.Equals(value)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
@@ -455,7 +455,7 @@ namespace WelraVan
             }
         }
 
-        public void add_TypeChange(__xnDialogs_TypeChangeEventHandler Param0)
+        public void add_TypeChange(__xnDialogs_TypeChangeEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -469,7 +469,7 @@ namespace WelraVan
                 sink = new __xnDialogs_SinkHelper();
                 this.m_ConnectionPoint.Advise(sink, out cookie);
                 sink.m_dwCookie = cookie;
-                sink.m_TypeChangeDelegate = Param0;
+                sink.m_TypeChangeDelegate = value;
                 this.m_aEventSinkHelpers.Add(sink);
             }
             finally
@@ -478,7 +478,7 @@ namespace WelraVan
             }
         }
 
-        public void remove_TypeChange(__xnDialogs_TypeChangeEventHandler Param0)
+        public void remove_TypeChange(__xnDialogs_TypeChangeEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -492,7 +492,7 @@ namespace WelraVan
                     {
                         __xnDialogs_SinkHelper sink;
                         sink = (__xnDialogs_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((sink.m_TypeChangeDelegate != null) && (sink.m_TypeChangeDelegate.Equals(Param0)))
+                        if ((sink.m_TypeChangeDelegate != null) && (sink.m_TypeChangeDelegate.Equals(value)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
@@ -513,7 +513,7 @@ namespace WelraVan
             }
         }
 
-        public void add_DialogClose(__xnDialogs_DialogCloseEventHandler Param0)
+        public void add_DialogClose(__xnDialogs_DialogCloseEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -527,7 +527,7 @@ namespace WelraVan
                 sink = new __xnDialogs_SinkHelper();
                 this.m_ConnectionPoint.Advise(sink, out cookie);
                 sink.m_dwCookie = cookie;
-                sink.m_DialogCloseDelegate = Param0;
+                sink.m_DialogCloseDelegate = value;
                 this.m_aEventSinkHelpers.Add(sink);
             }
             finally
@@ -536,7 +536,7 @@ namespace WelraVan
             }
         }
 
-        public void remove_DialogClose(__xnDialogs_DialogCloseEventHandler Param0)
+        public void remove_DialogClose(__xnDialogs_DialogCloseEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -550,7 +550,7 @@ namespace WelraVan
                     {
                         __xnDialogs_SinkHelper sink;
                         sink = (__xnDialogs_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((sink.m_DialogCloseDelegate != null) && (sink.m_DialogCloseDelegate.Equals(Param0)))
+                        if ((sink.m_DialogCloseDelegate != null) && (sink.m_DialogCloseDelegate.Equals(value)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
@@ -719,7 +719,7 @@ namespace WelraVan
         /// One sink and one Advise connection for each added handler. The lock, the
         /// Advise-before-store order and the cookie rules match add_WMCommand.
         /// </summary>
-        public void add_OnTimer(__xnTimer_OnTimerEventHandler Param0)
+        public void add_OnTimer(__xnTimer_OnTimerEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -733,7 +733,7 @@ namespace WelraVan
                 sink = new __xnTimer_SinkHelper();
                 this.m_ConnectionPoint.Advise(sink, out cookie);
                 sink.m_dwCookie = cookie;
-                sink.m_OnTimerDelegate = Param0;
+                sink.m_OnTimerDelegate = value;
                 this.m_aEventSinkHelpers.Add(sink);
             }
             finally
@@ -746,7 +746,7 @@ namespace WelraVan
         /// Removes the first equal handler only. Once the list is empty, the connection point is
         /// released and will be found again on the next add.
         /// </summary>
-        public void remove_OnTimer(__xnTimer_OnTimerEventHandler Param0)
+        public void remove_OnTimer(__xnTimer_OnTimerEventHandler value)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -760,7 +760,7 @@ namespace WelraVan
                     {
                         __xnTimer_SinkHelper sink;
                         sink = (__xnTimer_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((sink.m_OnTimerDelegate != null) && (sink.m_OnTimerDelegate.Equals(Param0)))
+                        if ((sink.m_OnTimerDelegate != null) && (sink.m_OnTimerDelegate.Equals(value)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
