@@ -24,7 +24,7 @@ namespace ConceptComTimeSurvey
 
             // Cached so later subscriptions reuse one connection point instead of looking it up
             // again.
-            m_ConnectionPoint = (ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -83,7 +83,7 @@ namespace ConceptComTimeSurvey
                     {
                         __cptTimeSurveyQty_SinkHelper sink = (__cptTimeSurveyQty_SinkHelper)m_aEventSinkHelpers[i];
 
-                        if (sink.m_ChangeRilRightDelegate != null && sink.m_ChangeRilRightDelegate.Equals(value) != false)
+                        if (sink.m_ChangeRilRightDelegate != null && sink.m_ChangeRilRightDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
 

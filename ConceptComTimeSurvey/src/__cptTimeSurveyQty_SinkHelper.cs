@@ -27,8 +27,6 @@ namespace ConceptComTimeSurvey
             if (m_ChangeRilRightDelegate != null)
             {
                 m_ChangeRilRightDelegate();
-
-                return;
             }
         }
 

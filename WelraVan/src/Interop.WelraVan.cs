@@ -205,7 +205,7 @@ namespace WelraVan
                             this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                             if (count == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -266,7 +266,7 @@ namespace WelraVan
                             this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                             if (count == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -324,7 +324,7 @@ namespace WelraVan
                             this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                             if (count == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -382,7 +382,7 @@ namespace WelraVan
                             this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                             if (count == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -440,7 +440,7 @@ namespace WelraVan
                             this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                             if (count == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -498,7 +498,7 @@ namespace WelraVan
                             this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                             if (count == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -556,7 +556,7 @@ namespace WelraVan
                             this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                             if (count == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -654,7 +654,7 @@ namespace WelraVan
                         sink = (__xnDialogs_SinkHelper)this.m_aEventSinkHelpers[i];
                         this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 }
             }
             catch (System.Exception)
@@ -768,7 +768,7 @@ namespace WelraVan
                             // when the last sink has gone.
                             if (count == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -826,7 +826,7 @@ namespace WelraVan
                         sink = (__xnTimer_SinkHelper)this.m_aEventSinkHelpers[i];
                         this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 }
             }
             catch (System.Exception)
