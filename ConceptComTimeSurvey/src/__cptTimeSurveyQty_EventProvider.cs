@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using System.Collections;
-using System.Runtime;
 using System.Runtime.InteropServices;
 using ComTypes = System.Runtime.InteropServices.ComTypes;
 

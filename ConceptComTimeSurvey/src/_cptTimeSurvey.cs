@@ -1,9 +1,6 @@
 using System;
-using System.Security.Permissions;
-using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using ZenrorioComDatabase;
 
 namespace ConceptComTimeSurvey
 {

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Collections;
 using System.Runtime.InteropServices;
